@@ -1,0 +1,2 @@
+<%@ Page Inherits="FrameWork.web.cookies" %>
+<% WriteServerVaribales(); %>
